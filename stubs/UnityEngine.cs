@@ -4,7 +4,7 @@ using System.Reflection;
 
 namespace UnityEngine;
 
-public enum KeyCode { None, Escape = 27 }
+public enum KeyCode { Escape = 27 }
 
 public class MonoBehaviour
 {
